@@ -1,4 +1,3 @@
-// The start: does Unity's part, prints what the player sees.
 #:property EnableDefaultCompileItems=true
 #:property Nullable=disable
 var sound = new UnityEngine.AudioSource();

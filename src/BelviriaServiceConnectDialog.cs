@@ -31,6 +31,7 @@ public class BelviriaServiceConnectDialog : MonoBehaviour
 	{
 		BelviriaDialogController.core.AddDialog(0,string.Empty,"Connecting..",0,null,null,"Ok","Cancel");
 		// Subscribed before Connect so a result raised during the call is not missed.
+		BelviriaServiceCenter.core.OnServiceConnected -= ServiceConnected;
 		BelviriaServiceCenter.core.OnServiceConnected += ServiceConnected;
 		BelviriaServiceCenter.core.Connect();
 	}
